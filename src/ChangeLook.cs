@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class ChangeLook : MonoBehaviour
 {
+    public GameObject target;
  
     void OnMouseDown() {
         // Assigns a static field, so every LookAt camera follows the last clicked object.

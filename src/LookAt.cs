@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class LookAt : MonoBehaviour
 {
+    public static GameObject target;
     void Update() {
         //If target is not null, rotates the attached game object towards target
         if (target) {
