@@ -1,6 +1,7 @@
 // Plain stand-in for the Unity engine: only what src/ uses.
 global using Mathf = System.Math;
 using System.Numerics;
+using System.Reflection;
 namespace UnityEngine;
 
 public class Transform {
@@ -15,7 +16,7 @@ public class GameObject {
     public static implicit operator bool(GameObject o) => o != null;
 }
 public class MonoBehaviour : GameObject {
-    public void SendMessage(string name) => GetType().GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
+    public void SendMessage(string name) => GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
 }
 public class Camera { public static Camera main = new(); public float fieldOfView = 60; }
 public static class Time { public static float deltaTime; }
